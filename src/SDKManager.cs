@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class SDKManager : MonoBehaviour {
+
+	public static SDKManager instance;
+	public string[] InterIds;
+	/// <summary>
+	/// Last object to wake owns instance; DontDestroyOnLoad keeps it through scene changes.
+	/// </summary>
+	SDK.Api.SDKControl sdkControl;
+	SDK.Api.InterstitialAdControl interAdControl;
+	// Use this for initialization
+	void Awake () {
+		instance = this;
+		DontDestroyOnLoad (gameObject);
+	}
+	void Start () {
+		sdkControl = new SDK.Api.SDKControl ();
+		sdkControl.startSDK("YOUR_SDK_APP_ID");
+
+
+	}
+}
