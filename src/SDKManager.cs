@@ -17,6 +17,10 @@ public class SDKManager : MonoBehaviour {
 	void Start () {
 		sdkControl = new SDK.Api.SDKControl ();
 		sdkControl.startSDK("YOUR_SDK_APP_ID");
+		interAdControl = new SDK.Api.InterstitialAdControl ();
+		interAdControl.setAdListener ();
+		foreach (string id in InterIds)
+			interAdControl.loadAds (id);
 
 
 	}

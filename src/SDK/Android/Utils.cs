@@ -11,5 +11,10 @@ namespace SDK.Android
         public const string IAdsClassName = "com.chikad.m.IAds";
         public const string UnityAdsListenerClassName = "com.chikad.m.OnAdsListener";
         public const string UnityActivityClassName = "com.unity3d.player.UnityPlayer";
+
+        public static AndroidJavaObject GetActivity()
+        {
+            return new AndroidJavaClass(UnityActivityClassName).GetStatic<AndroidJavaObject>("currentActivity");
+        }
     }
 }

@@ -34,8 +34,7 @@ namespace SDK.Api
         }
         void IAdListener.onError(string param1)
         {
-            // The error text arrives in param; the error field stays empty.
-            AdListenerEventAgr eventArgs = new AdListenerEventAgr() { adsType = string.Empty, param = param1, error = string.Empty };
+            AdListenerEventAgr eventArgs = new AdListenerEventAgr() { adsType = string.Empty, param = param1, error = param1 };
             AdError(this, eventArgs);
         }
         void IAdListener.onDismissed(string param1)
