@@ -36,6 +36,8 @@ public class Revive : MonoBehaviour
             
         Advertisement.Show("rewardedVideo", options);
         }
+        else
+            OnCancel();
         
         // Game time resumes whether or not an ad was shown.
         Time.timeScale = 1;

@@ -5,16 +5,18 @@ public class SDKManager : MonoBehaviour {
 	public static SDKManager instance;
 	public string[] InterIds;
 	/// <summary>
-	/// Last object to wake owns instance; DontDestroyOnLoad keeps it through scene changes.
+	/// First object to wake owns instance; DontDestroyOnLoad keeps it through scene changes.
 	/// </summary>
 	SDK.Api.SDKControl sdkControl;
 	SDK.Api.InterstitialAdControl interAdControl;
 	// Use this for initialization
 	void Awake () {
+		if (instance != null) return;
 		instance = this;
 		DontDestroyOnLoad (gameObject);
 	}
 	void Start () {
+		if (instance != this) return;
 		sdkControl = new SDK.Api.SDKControl ();
 		sdkControl.startSDK("YOUR_SDK_APP_ID");
 		interAdControl = new SDK.Api.InterstitialAdControl ();

@@ -1,4 +1,4 @@
-// Stand-in for Unity Ads: only what Revive calls. The viewer types whether the ad was watched.
+// Stand-in for Unity Ads: only what Revive calls.
 using System;
 
 namespace UnityEngine.Advertisements

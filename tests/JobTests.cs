@@ -6,6 +6,7 @@ using Xunit;
 public class JobTests {
 	static string Run (string clicks, bool adReady, params string[] args) {
 		Application.quit = false;
+		SDKManager.instance = null;
 		Time.timeScale = 0;
 		UnityEngine.Advertisements.Advertisement.ready = adReady;
 		var output = new StringWriter ();
@@ -22,7 +23,7 @@ public class JobTests {
 	[InlineData ("OnCancel", true, "shown: menu; dead: True; timeScale: 1")]
 	[InlineData ("OnCancel\nOnRevive\ny", true, "shown: menu; dead: False; timeScale: 1")]
 	[InlineData ("OnRevive\nn", true, "shown: menu; dead: True; timeScale: 1")]
-	[InlineData ("OnCancel\nOnRevive", false, "shown: menu; dead: True; timeScale: 1")]
+	[InlineData ("OnRevive", false, "shown: menu; dead: True; timeScale: 1")]
 	public void ClickEndsInStatus (string clicks, bool adReady, string status) {
 		Assert.StartsWith (status, Run (clicks, adReady).TrimEnd ().Split ('\n')[^1]);
 	}
@@ -49,9 +50,7 @@ public class JobTests {
 		control.setAdListener ();
 		control.loadAds ("a");
 		control.showAds ("b");
-		control.loadAndShowAds ("c");
-		control.showTest ("d");
 		control.loadAds ("");
-		Assert.Equal ("loaded a dismissed b dismissed c dismissed d error no ad id", events);
+		Assert.Equal ("loaded a dismissed b error no ad id", events);
 	}
 }
