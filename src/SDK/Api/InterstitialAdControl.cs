@@ -10,7 +10,7 @@ namespace SDK.Api
 
         public InterstitialAdControl()
         {
-            client = SDKClientFactory.GetIAdClient(this) as IntertitialAdClient;
+            client = SDKClientFactory.GetIAdClient(this);
         }
 
 
