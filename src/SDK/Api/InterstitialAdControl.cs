@@ -29,18 +29,15 @@ namespace SDK.Api
         /// </summary>
         void IAdListener.onLoaded(string param1)
         {
-            AdListenerEventAgr eventArgs = new AdListenerEventAgr() { adsType = string.Empty, param = param1, error = string.Empty };
-            AdLoaded(this, eventArgs);
+            AdLoaded(this, new AdListenerEventAgr() { adsType = string.Empty, param = param1, error = string.Empty });
         }
         void IAdListener.onError(string param1)
         {
-            AdListenerEventAgr eventArgs = new AdListenerEventAgr() { adsType = string.Empty, param = param1, error = param1 };
-            AdError(this, eventArgs);
+            AdError(this, new AdListenerEventAgr() { adsType = string.Empty, param = param1, error = param1 });
         }
         void IAdListener.onDismissed(string param1)
         {
-            AdListenerEventAgr eventArgs = new AdListenerEventAgr() { adsType = string.Empty, param = param1, error = string.Empty };
-            AdDismissed(this, eventArgs);
+            AdDismissed(this, new AdListenerEventAgr() { adsType = string.Empty, param = param1, error = string.Empty });
         }
         public void setAdListener()
         {
