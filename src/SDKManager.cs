@@ -2,11 +2,11 @@ using UnityEngine;
 
 public class SDKManager : MonoBehaviour {
 
-	public static SDKManager instance;
-	public string[] InterIds;
 	/// <summary>
 	/// First object to wake owns instance; DontDestroyOnLoad keeps it through scene changes.
 	/// </summary>
+	public static SDKManager instance;
+	public string[] InterIds;
 	SDK.Api.SDKControl sdkControl;
 	SDK.Api.InterstitialAdControl interAdControl;
 	// Use this for initialization
